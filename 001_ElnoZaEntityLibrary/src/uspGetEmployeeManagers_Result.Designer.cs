@@ -2,10 +2,10 @@ namespace ElnoZaEntityLibrary
 {
     #region Complex Types
     
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="ElnoZaModel", Name="uspGetEmployeeManagers_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="ElnoZaModel", Name="uspGetEmployeeManagers_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class uspGetEmployeeManagers_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class uspGetEmployeeManagers_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -25,7 +25,7 @@ namespace ElnoZaEntityLibrary
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> RecursionLevel
         {
@@ -37,7 +37,7 @@ namespace ElnoZaEntityLibrary
             {
                 OnRecursionLevelChanging(value);
                 ReportPropertyChanging("RecursionLevel");
-                _RecursionLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecursionLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RecursionLevel");
                 OnRecursionLevelChanged();
             }
@@ -46,7 +46,7 @@ namespace ElnoZaEntityLibrary
         partial void OnRecursionLevelChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnRecursionLevelChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeID
         {
@@ -58,7 +58,7 @@ namespace ElnoZaEntityLibrary
             {
                 OnEmployeeIDChanging(value);
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
                 OnEmployeeIDChanged();
             }
@@ -67,7 +67,7 @@ namespace ElnoZaEntityLibrary
         partial void OnEmployeeIDChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnEmployeeIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FirstName
         {
@@ -79,7 +79,7 @@ namespace ElnoZaEntityLibrary
             {
                 OnFirstNameChanging(value);
                 ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FirstName");
                 OnFirstNameChanged();
             }
@@ -88,7 +88,7 @@ namespace ElnoZaEntityLibrary
         partial void OnFirstNameChanging(global::System.String value);
         partial void OnFirstNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastName
         {
@@ -100,7 +100,7 @@ namespace ElnoZaEntityLibrary
             {
                 OnLastNameChanging(value);
                 ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastName");
                 OnLastNameChanged();
             }
@@ -109,7 +109,7 @@ namespace ElnoZaEntityLibrary
         partial void OnLastNameChanging(global::System.String value);
         partial void OnLastNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ManagerID
         {
@@ -121,7 +121,7 @@ namespace ElnoZaEntityLibrary
             {
                 OnManagerIDChanging(value);
                 ReportPropertyChanging("ManagerID");
-                _ManagerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ManagerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ManagerID");
                 OnManagerIDChanged();
             }
@@ -130,7 +130,7 @@ namespace ElnoZaEntityLibrary
         partial void OnManagerIDChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnManagerIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ManagerFirstName
         {
@@ -142,7 +142,7 @@ namespace ElnoZaEntityLibrary
             {
                 OnManagerFirstNameChanging(value);
                 ReportPropertyChanging("ManagerFirstName");
-                _ManagerFirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ManagerFirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ManagerFirstName");
                 OnManagerFirstNameChanged();
             }
@@ -151,7 +151,7 @@ namespace ElnoZaEntityLibrary
         partial void OnManagerFirstNameChanging(global::System.String value);
         partial void OnManagerFirstNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ManagerLastName
         {
@@ -163,7 +163,7 @@ namespace ElnoZaEntityLibrary
             {
                 OnManagerLastNameChanging(value);
                 ReportPropertyChanging("ManagerLastName");
-                _ManagerLastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ManagerLastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ManagerLastName");
                 OnManagerLastNameChanged();
             }
