@@ -50,11 +50,8 @@ namespace ElnoZaBusinessTest
             // to reach that page.
             int PageNumber = 3;
             List<ProductSurrogate> actual;
-            actual = target.GetProductBySubCategory(SubCategoryId, PageSize, PageNumber);
-            // Asserts 3 rows even though PageSize is 1, so this expectation depends on how
-            // GetProductBySubCategory applies paging and on the data in subcategory 1, not on
-            // PageSize alone.
-            Assert.AreEqual(3, actual.Count);
+            actual = target.GetProductBySubCategory(SubCategoryId, (PageNumber - 1) * PageSize, PageSize);
+            Assert.AreEqual(PageSize, actual.Count);
         }
 
         /// <summary>
