@@ -22,4 +22,4 @@ if ! "${client[@]}" -e 'SELECT 1' >/dev/null 2>&1; then
         sleep 1
     done
 fi
-"${client[@]}" <001_ElnoZaEntityLibrary/ElnoZa.sql
+"${client[@]}" <ElnoZaEntityLibrary/ElnoZa.sql
