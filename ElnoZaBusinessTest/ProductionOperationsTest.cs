@@ -107,10 +107,10 @@ namespace ElnoZaBusinessTest
         public void GetManagersTest()
         {
             ElnoZaBusinessLibrary.ProductionOperations target = new ElnoZaBusinessLibrary.ProductionOperations();
-            int DepartmentID = 1; 
+            int EmployeeId = 1; 
             List<ManagerSurrogate> actual;
-            actual = target.GetManagers(DepartmentID);
-            // Department 1 must have at least one manager in the data source for this test to
+            actual = target.GetManagers(EmployeeId);
+            // Employee 1 must have at least one manager in the data source for this test to
             // pass.
             Assert.AreNotEqual(0, actual.Count);
         }
