@@ -12,12 +12,12 @@ namespace ElnoZaBusinessLibrary
         public List<ProductSurrogate> GetProductBySubCategory(int SubCategoryId, int StartRowIndex, int MaxRows)
         {
             List<ProductSurrogate> prodList = new List<ProductSurrogate>();
-            using (ElnoZaEntities aw = new ElnoZaEntities())
+            using (ElnoZaEntities context = new ElnoZaEntities())
             {
                 // Orderby before Skip/Take gives stable pages, and Entity Framework requires an
                 // ordering before Skip. StartRowIndex is a zero-based row offset, so StartRowIndex
                 // 20 with MaxRows 10 returns rows 21 to 30 by name.
-                prodList = (from p in aw.Products
+                prodList = (from p in context.Products
                             where p.ProductSubcategoryID == SubCategoryId
                             orderby p.Name
                             select new ProductSurrogate
@@ -39,11 +39,11 @@ namespace ElnoZaBusinessLibrary
         {
 
             List<SalesPersonSurrogate> salesPersonList = new List<SalesPersonSurrogate>();
-            using (ElnoZaEntities aw = new ElnoZaEntities())
+            using (ElnoZaEntities context = new ElnoZaEntities())
             {
                 // One row per country or region, sorted by name, totalling SalesLastYear across
                 // every salesperson in that group.
-                salesPersonList = (from sp in aw.vSalesPersons
+                salesPersonList = (from sp in context.vSalesPersons
                                    group sp by sp.CountryRegionName into g
                                    orderby g.Key
                                    select new SalesPersonSurrogate
@@ -58,12 +58,12 @@ namespace ElnoZaBusinessLibrary
         public List<SubCategoryProductSurrogate> GetProductSummary()
         {
             List<SubCategoryProductSurrogate> prodSumList = new List<SubCategoryProductSurrogate>();
-            using (ElnoZaEntities aw = new ElnoZaEntities())
+            using (ElnoZaEntities context = new ElnoZaEntities())
             {
                 // The inner join drops products that have no subcategory, so they are not counted
                 // in any summary row.
-                prodSumList = (from p in aw.Products
-                               join sc in aw.ProductSubcategories
+                prodSumList = (from p in context.Products
+                               join sc in context.ProductSubcategories
                                on p.ProductSubcategoryID equals sc.ProductSubcategoryID
                                group p by sc.Name into g
                                select new SubCategoryProductSurrogate
@@ -80,11 +80,11 @@ namespace ElnoZaBusinessLibrary
         public List<ManagerSurrogate> GetManagers(int EmployeeId)
         {
             List<ManagerSurrogate> managerList = new List<ManagerSurrogate>();
-            using (ElnoZaEntities aw = new ElnoZaEntities())
+            using (ElnoZaEntities context = new ElnoZaEntities())
             {
                 // Every row of GetEmployeeManagers becomes one entry, in the order the function
                 // returns them. An employee with no managers gives an empty list.
-                managerList = (from em in aw.GetEmployeeManagers(EmployeeId)
+                managerList = (from em in context.GetEmployeeManagers(EmployeeId)
                                select new ManagerSurrogate
                                {
                                    Id = em.ManagerID,
@@ -105,15 +105,15 @@ namespace ElnoZaBusinessLibrary
             Product p = null;
             bool isUpdated = false;
 
-            using (ElnoZaEntities aw = new ElnoZaEntities())
+            using (ElnoZaEntities context = new ElnoZaEntities())
             {
-                p = aw.Products.Where(interimP => interimP.ProductID == ProductId).FirstOrDefault();
+                p = context.Products.Where(interimP => interimP.ProductID == ProductId).FirstOrDefault();
                 if (p != null)
                 {
                     p.ListPrice = NewListPrice;
                     // Saves before the context is disposed, otherwise the price change would be
                     // lost.
-                    aw.SaveChanges();
+                    context.SaveChanges();
                     isUpdated = true;
                 }
             }
